@@ -1,5 +1,6 @@
 using jQueryApi;
 using SudoNsb;
+using System;
 namespace Minion
 {
     public class Facebook
