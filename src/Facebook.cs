@@ -22,13 +22,13 @@ namespace Minion
             // Keyed by the class full name, so repeated calls add the styles only once.
             MyCss.AddStyleOnce(typeof(Facebook).FullName, Css);
 
-            var messagesJewel = jQuery.Select("#jewelContainer");
+            var jewelContainer = jQuery.Select("#jewelContainer");
             // The logo comes from the CSS background image, not the anchor's content.
             var myButton = jQuery.FromHtml(@"<a class='BelriniaButton' title='Demo Studio Vibrational Arcade'/>").Html(" ")
                 .Click(FbBtnClick);
             // Prepending places the button before the existing icons; nothing is inserted if
             // #jewelContainer is absent.
-            myButton.PrependTo(messagesJewel);
+            myButton.PrependTo(jewelContainer);
         }
 
         public static void FbBtnClick(jQueryEvent e)
