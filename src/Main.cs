@@ -14,9 +14,8 @@ namespace Minion
         }
         static void Load()
         {
-            bool Type = (bool)Script.Literal("window.Type");
             // Until window.Type is true, Load reschedules itself through Snsb.Defer.
-            if (!Type)
+            if (!(bool)Script.Literal("window.Type"))
             {
                 Snsb.Defer(Load, 13);
                 return;
